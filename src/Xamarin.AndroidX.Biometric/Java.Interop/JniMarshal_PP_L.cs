@@ -1,0 +1,8 @@
+using System;
+using Java.Interop;
+
+namespace Java.Interop {
+
+	internal delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klazz);
+
+}

@@ -1,0 +1,8 @@
+using System;
+using Java.Interop;
+
+namespace Java.Interop {
+
+	internal delegate void _JniMarshal_PP_V (IntPtr jnienv, IntPtr klazz);
+
+}
