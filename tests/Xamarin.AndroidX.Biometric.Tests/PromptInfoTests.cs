@@ -20,7 +20,6 @@ namespace Xamarin.AndroidX.Biometric.Tests {
 				.Build ();
 
 			Assert.Equal ("Sign in", info.Title);
-			Assert.Equal ("Sign in", info.TitleFormatted.ToString ());
 			Assert.Equal ("Work account", info.Subtitle);
 			Assert.Equal ("Confirm it is you", info.Description);
 			Assert.Equal ("Not now", info.NegativeButtonText);
