@@ -37,7 +37,7 @@ namespace Stubs {
 		// The concrete managed type [Register]ed under the Java class's name: for an abstract type, its …Invoker.
 		internal static Type? ManagedType (Type javaClass)
 		{
-			var name = javaClass.FullName!.Replace ('.', '/').Replace ('+', '$');
+			var name = JniName (javaClass);
 			var self = typeof (Jvm).Assembly;
 			if (!managedTypes.TryGetValue (name, out var type))
 				managedTypes [name] = type = AppDomain.CurrentDomain.GetAssemblies ()
@@ -104,6 +104,8 @@ namespace Stubs {
 		}
 
 		static string Descriptor (Type type)
-			=> type == typeof (int) ? "I" : type == typeof (bool) ? "Z" : "L" + type.FullName!.Replace ('.', '/').Replace ('+', '$') + ";";
+			=> type == typeof (int) ? "I" : type == typeof (bool) ? "Z" : "L" + JniName (type) + ";";
+
+		static string JniName (Type javaClass) => javaClass.FullName!.Replace ('.', '/').Replace ('+', '$');
 	}
 }
